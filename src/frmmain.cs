@@ -227,7 +227,7 @@ namespace tictactoe
                     MessageBox.Show("WINNNERRR!!!!!!!!!");
                 }
             }
-            else if (theGrid[1, 0].Image == theGrid[1, 1].Image &&
+            if (theGrid[1, 0].Image == theGrid[1, 1].Image &&
                      theGrid[1, 2].Image == theGrid[1, 1].Image)
             {
                 if (theGrid[1, 0].Image == picx.Image)
@@ -241,7 +241,7 @@ namespace tictactoe
                     MessageBox.Show("WINNNERRR!!!!!!!!!");
                 }
             }
-            else if (theGrid[2, 0].Image == theGrid[2, 1].Image &&
+            if (theGrid[2, 0].Image == theGrid[2, 1].Image &&
                     theGrid[2, 2].Image == theGrid[2, 1].Image)
             {
                 if (theGrid[2, 0].Image == picx.Image)
@@ -270,7 +270,7 @@ namespace tictactoe
                     MessageBox.Show("WINNNERRR!!!!!!!!!");
                 }
             }
-            else if (theGrid[0, 1].Image == theGrid[1, 1].Image &&
+            if (theGrid[0, 1].Image == theGrid[1, 1].Image &&
                 theGrid[2, 1].Image == theGrid[1, 1].Image)
             {
                 if (theGrid[0, 1].Image == picx.Image)
@@ -284,7 +284,7 @@ namespace tictactoe
                     MessageBox.Show("WINNNERRR!!!!!!!!!");
                 }
             }
-            else if (theGrid[0, 2].Image == theGrid[1, 2].Image &&
+            if (theGrid[0, 2].Image == theGrid[1, 2].Image &&
                 theGrid[2, 2].Image == theGrid[1, 2].Image)
             {
                 if (theGrid[0, 2].Image == picx.Image)

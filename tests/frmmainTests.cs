@@ -91,6 +91,17 @@ namespace tictactoe.Tests
         }
 
         [Fact]
+        public void LaterRowsAndColumnsWinWhileTheFirstIsEmpty()
+        {
+            Assert.Equal(1, Play(3, 6, 4, 7, 5));
+            Assert.Same(Box("picx").Image, Box("picwin").Image);
+            // Clear keeps the turn, so O opens the second game and takes the last column.
+            ((Button)form.Controls["btnclear"]).PerformClick();
+            Assert.Equal(1, Play(2, 1, 5, 4, 8));
+            Assert.Same(Box("pico").Image, Box("picwin").Image);
+        }
+
+        [Fact]
         public void FullBoardWithoutALineIsATie()
         {
             Assert.Equal(1, Play(0, 1, 2, 4, 3, 5, 7, 6, 8));
