@@ -327,8 +327,8 @@ namespace tictactoe
                     MessageBox.Show("WINNNERRR!!!!!!!!!");
                 }
             }
-            // Runs after the line checks, whether or not one of them matched.
-            if (this.totalplay == 9)
+            // A full board is a tie only when no line has been won: every announced win sets picwin.
+            if (this.totalplay == 9 && picwin.Image == null)
             {
                 MessageBox.Show("Tie!");
             }

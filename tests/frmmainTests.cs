@@ -109,6 +109,13 @@ namespace tictactoe.Tests
         }
 
         [Fact]
+        public void WinOnTheNinthMarkIsNoTie()
+        {
+            Assert.Equal(1, Play(0, 2, 1, 3, 4, 5, 6, 7, 8));
+            Assert.Same(Box("picx").Image, Box("picwin").Image);
+        }
+
+        [Fact]
         public void ClearEmptiesTheBoardAndRestartsTheCount()
         {
             Play(0, 3, 1, 4, 2);
