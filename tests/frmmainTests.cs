@@ -36,6 +36,15 @@ namespace tictactoe.Tests
             return (PictureBox)form.Controls[name];
         }
 
+        private void AssertBoardEmpty()
+        {
+            for (int n = 0; n < 9; n++)
+            {
+                Assert.Null(Box("picbox" + n).Image);
+                Assert.True(Box("picbox" + n).Enabled);
+            }
+        }
+
         /// <summary>
         /// Clicks the squares picboxN in order and returns how many message boxes they showed.
         /// MessageBox.Show is modal, so a timer closes each one from inside its loop.
@@ -62,11 +71,7 @@ namespace tictactoe.Tests
         public void StartOpensAnEmptyBoardWithTwoMarks()
         {
             Assert.Equal("Play Tic-Tac-Toe", form.Text);
-            for (int n = 0; n < 9; n++)
-            {
-                Assert.Null(Box("picbox" + n).Image);
-                Assert.True(Box("picbox" + n).Enabled);
-            }
+            AssertBoardEmpty();
             Assert.NotNull(Box("picx").Image);
             Assert.NotNull(Box("pico").Image);
             Assert.NotSame(Box("picx").Image, Box("pico").Image);
@@ -120,11 +125,7 @@ namespace tictactoe.Tests
         {
             Play(0, 3, 1, 4, 2);
             ((Button)form.Controls["btnclear"]).PerformClick();
-            for (int n = 0; n < 9; n++)
-            {
-                Assert.Null(Box("picbox" + n).Image);
-                Assert.True(Box("picbox" + n).Enabled);
-            }
+            AssertBoardEmpty();
             Assert.Null(Box("picwin").Image);
             Assert.Equal(0, Play(0, 1, 2, 4, 3, 5, 7, 6));
             Assert.Equal(1, Play(8));
