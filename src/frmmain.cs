@@ -327,6 +327,14 @@ namespace tictactoe
                     MessageBox.Show("WINNNERRR!!!!!!!!!");
                 }
             }
+            // A won game is over: no square takes another mark until Clear enables them again.
+            if (picwin.Image != null)
+            {
+                foreach (PictureBox square in theGrid)
+                {
+                    square.Enabled = false;
+                }
+            }
             // A full board is a tie only when no line has been won: every announced win sets picwin.
             if (this.totalplay == 9 && picwin.Image == null)
             {
